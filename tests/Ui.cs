@@ -73,18 +73,19 @@ namespace DotNetSetup.Tests
         }
 
         /// <summary>
-        /// When the next dialog opens, types the texts into its text boxes in tab order and
-        /// presses OK.
+        /// Types the texts into the dialog's text boxes in tab order and presses OK.
         /// </summary>
+        public static void Answer(Form dialog, params string[] texts)
+        {
+            TextBox[] Boxes = dialog.Controls.OfType<TextBox>().OrderBy(B => B.TabIndex).ToArray();
+            for (int i = 0; i < texts.Length; i++)
+                Boxes[i].Text = texts[i];
+            Click(dialog, "btnOK");
+        }
+
         public static void AnswerNext(params string[] texts)
         {
-            OnNextForm(D =>
-            {
-                TextBox[] Boxes = D.Controls.OfType<TextBox>().OrderBy(B => B.TabIndex).ToArray();
-                for (int i = 0; i < texts.Length; i++)
-                    Boxes[i].Text = texts[i];
-                Click(D, "btnOK");
-            });
+            OnNextForm(D => Answer(D, texts));
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
