@@ -19,22 +19,14 @@ namespace DotNetSetup.Tests
         private static Exception Failure;
 
         /// <summary>
-        /// The dialog as the example makes it: projects with IDs 1, 2, ..., the first current, and
-        /// the add-in over the settings file.
-        /// </summary>
-        public static SetupForm NewSetupForm(string file, params string[] names)
-        {
-            CPAIProject[] Projects = names.Select((Name, i) => new CPAIProject(i + 1, Name)).ToArray();
-            return new SetupForm(new CPAIApplicationTools(Projects[0], Projects), new CPAIAddIn(file));
-        }
-
-        /// <summary>
-        /// Shows the setup dialog with the projects A and B over the file, runs steps while it is
-        /// shown and returns its result.
+        /// Shows the setup dialog as the example makes it, with the projects A (ID 1, current) and
+        /// B (ID 2) and the add-in over the file, runs steps while it is shown and returns its result.
         /// </summary>
         public static DialogResult Run(string file, Action<SetupForm> steps)
         {
-            return Show(NewSetupForm(file, "A", "B"), F => steps((SetupForm)F));
+            CPAIProject A = new CPAIProject(1, "A"), B = new CPAIProject(2, "B");
+            SetupForm Form = new SetupForm(new CPAIApplicationTools(A, A, B), new CPAIAddIn(file));
+            return Show(Form, F => steps((SetupForm)F));
         }
 
         /// <summary>
