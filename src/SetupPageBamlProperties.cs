@@ -40,12 +40,14 @@ namespace DotNetSetup
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            BamlPropertyDialog Dlg = new BamlPropertyDialog();
-            // An empty name is ignored. Duplicate names may be added here; GetData drops them.
-            if ( (Dlg.ShowDialog() == DialogResult.OK) 
-              && (Dlg.PropertyName != String.Empty) )
+            using (BamlPropertyDialog Dlg = new BamlPropertyDialog())
             {
-                listViewBamlProperties.Items.Add(new ListViewItem(Dlg.PropertyName));
+                // An empty name is ignored. Duplicate names may be added here; GetData drops them.
+                if ( (Dlg.ShowDialog() == DialogResult.OK) 
+                  && (Dlg.PropertyName != String.Empty) )
+                {
+                    listViewBamlProperties.Items.Add(new ListViewItem(Dlg.PropertyName));
+                }
             }
         }
 
@@ -58,11 +60,13 @@ namespace DotNetSetup
             ListViewItem SelectedItem = listViewBamlProperties.Items[IX[0]];
 
             // edit the item
-            BamlPropertyDialog Dlg = new BamlPropertyDialog(SelectedItem.Text);
-            if ((Dlg.ShowDialog() == DialogResult.OK)
-              && (Dlg.PropertyName != String.Empty))
+            using (BamlPropertyDialog Dlg = new BamlPropertyDialog(SelectedItem.Text))
             {
-                SelectedItem.Text = Dlg.PropertyName;
+                if ((Dlg.ShowDialog() == DialogResult.OK)
+                  && (Dlg.PropertyName != String.Empty))
+                {
+                    SelectedItem.Text = Dlg.PropertyName;
+                }
             }
         }
 

@@ -66,14 +66,16 @@ namespace DotNetSetup
         private void btnAdd_Click(object sender, EventArgs e)
         {
             // A row is added only when both the property and the control type are non-empty.
-            CustomPropertyDialog CP = new CustomPropertyDialog("","",true);
-            if ((CP.ShowDialog() == DialogResult.OK)
-              && (CP.getcontroltype().Length > 0 )&&(CP.getproperty().Length>0))
+            using (CustomPropertyDialog CP = new CustomPropertyDialog("","",true))
             {
-                ListViewItem Customitems = new ListViewItem(CP.getproperty());
-                Customitems.SubItems.Add(CP.getcontroltype());
-                Customitems.SubItems.Add(CP.checklocalizable()?"true":"false");
-                listViewcustomproperties.Items.Add(Customitems);
+                if ((CP.ShowDialog() == DialogResult.OK)
+                  && (CP.getcontroltype().Length > 0 )&&(CP.getproperty().Length>0))
+                {
+                    ListViewItem Customitems = new ListViewItem(CP.getproperty());
+                    Customitems.SubItems.Add(CP.getcontroltype());
+                    Customitems.SubItems.Add(CP.checklocalizable()?"true":"false");
+                    listViewcustomproperties.Items.Add(Customitems);
+                }
             }
         }
 
@@ -114,14 +116,16 @@ namespace DotNetSetup
             ListViewItem SelectedItem = listViewcustomproperties.Items[IX[0]];
 
             // edit the item
-            CustomPropertyDialog CP = new CustomPropertyDialog(SelectedItem.Text, SelectedItem.SubItems[1].Text, boolconversion(SelectedItem.SubItems[2].Text));
-            // Empty property or control type leaves the row unchanged.
-            if ((CP.ShowDialog() == DialogResult.OK)
-              && (CP.getcontroltype().Length > 0) && (CP.getproperty().Length > 0))
+            using (CustomPropertyDialog CP = new CustomPropertyDialog(SelectedItem.Text, SelectedItem.SubItems[1].Text, boolconversion(SelectedItem.SubItems[2].Text)))
             {
-                SelectedItem.Text = CP.getproperty();
-                SelectedItem.SubItems[1].Text = CP.getcontroltype();
-                SelectedItem.SubItems[2].Text = CP.checklocalizable()?"true":"false";
+                // Empty property or control type leaves the row unchanged.
+                if ((CP.ShowDialog() == DialogResult.OK)
+                  && (CP.getcontroltype().Length > 0) && (CP.getproperty().Length > 0))
+                {
+                    SelectedItem.Text = CP.getproperty();
+                    SelectedItem.SubItems[1].Text = CP.getcontroltype();
+                    SelectedItem.SubItems[2].Text = CP.checklocalizable()?"true":"false";
+                }
             }
         }
 

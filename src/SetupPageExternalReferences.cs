@@ -36,9 +36,10 @@ namespace DotNetSetup {
         /// Only an OK result replaces the text. The chosen folder is checked again in GetData.
         /// </summary>
         private void btnBrowse_Click(object sender, EventArgs e) {
-            FolderBrowserDialog folderBrowser = new FolderBrowserDialog();
-            if (folderBrowser.ShowDialog() == DialogResult.OK) {
-                txtPath.Text = folderBrowser.SelectedPath.ToString();
+            using (FolderBrowserDialog folderBrowser = new FolderBrowserDialog()) {
+                if (folderBrowser.ShowDialog() == DialogResult.OK) {
+                    txtPath.Text = folderBrowser.SelectedPath.ToString();
+                }
             }
         }
     }

@@ -70,23 +70,26 @@ namespace DotNetSetup
 
         private void btnsigning_Click(object sender, EventArgs e)
         {
-            OpenFileDialog file = new OpenFileDialog();
-            file.Title = "File path for keyfile";
-            file.Filter = @"SNK key Files (*.snk)|*.snk";
-
-            if (file.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog file = new OpenFileDialog())
             {
-                txtfilepath.Text = file.FileName.ToString();
+                file.Title = "File path for keyfile";
+                file.Filter = @"SNK key Files (*.snk)|*.snk";
+
+                if (file.ShowDialog() == DialogResult.OK)
+                {
+                    txtfilepath.Text = file.FileName.ToString();
+                }
             }
         }
 
         private void btndirpath_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog path = new FolderBrowserDialog();
-
-            if (path.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog path = new FolderBrowserDialog())
             {
-                txtdirpath.Text = path.SelectedPath.ToString();
+                if (path.ShowDialog() == DialogResult.OK)
+                {
+                    txtdirpath.Text = path.SelectedPath.ToString();
+                }
             }
         }
 
