@@ -85,7 +85,7 @@ namespace DotNetSetup
             {
                 // Selects the item before the removed one: removing index 3 selects index 2.
                 // Removing index 0 selects the new first item.
-                listViewBamlProperties.Items[(int)Index - 1].Selected = true;
+                listViewBamlProperties.Items[Index - 1].Selected = true;
                 listViewBamlProperties.Focus();
             }
             else if (listViewBamlProperties.Items.Count > 0)

@@ -42,11 +42,11 @@ namespace DotNetSetup
             ListView.ListViewItemCollection Items = listViewcustomproperties.Items;
             for (int Index=0; Index< Items.Count; Index++)
             {
-                ListViewItem Items1= listViewcustomproperties.Items[Index];
+                ListViewItem Item = listViewcustomproperties.Items[Index];
                 CustomProperty CustomP = new CustomProperty();
-                CustomP.Property = Items1.Text;
-                CustomP.Controltype = Items1.SubItems[1].Text;
-                CustomP.Localizable = boolconversion(Items1.SubItems[2].Text);
+                CustomP.Property = Item.Text;
+                CustomP.Controltype = Item.SubItems[1].Text;
+                CustomP.Localizable = boolconversion(Item.SubItems[2].Text);
                 Settings.CustomProperties.Add(CustomP);
             }
             return true;
@@ -96,7 +96,7 @@ namespace DotNetSetup
             {
                 // For index 2 or more, the item before the removed one is selected: removing 3
                 // selects 2. Removing 0 or 1 selects item 0.
-                listViewcustomproperties.Items[(int)index - 1].Selected = true;
+                listViewcustomproperties.Items[index - 1].Selected = true;
                 listViewcustomproperties.Focus();
             }
             else if (listViewcustomproperties.Items.Count > 0)

@@ -38,7 +38,7 @@ namespace DotNetSetup {
         private void btnBrowse_Click(object sender, EventArgs e) {
             using (FolderBrowserDialog folderBrowser = new FolderBrowserDialog()) {
                 if (folderBrowser.ShowDialog() == DialogResult.OK) {
-                    txtPath.Text = folderBrowser.SelectedPath.ToString();
+                    txtPath.Text = folderBrowser.SelectedPath;
                 }
             }
         }

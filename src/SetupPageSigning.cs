@@ -50,8 +50,7 @@ namespace DotNetSetup
             if (rbtnfilepath.Checked)
             {
                 // set for keyfile path option
-                string signingfilepath = txtfilepath.Text;
-                Settings.Signingfilepath = signingfilepath;
+                Settings.Signingfilepath = txtfilepath.Text;
                 Settings.Signingdirpath = txtdirpath.Text;
                 Settings.Isusefilepath = true;
                 Settings.Isusedirpath = false;
@@ -59,11 +58,10 @@ namespace DotNetSetup
             else
             {
                 // set for directory path option
-                string signingdirpath = txtdirpath.Text;
                 Settings.Isusefilepath = false;
                 Settings.Isusedirpath = true;
                 Settings.Signingfilepath = txtfilepath.Text;
-                Settings.Signingdirpath = signingdirpath;
+                Settings.Signingdirpath = txtdirpath.Text;
             }
             return true;
         }
@@ -77,7 +75,7 @@ namespace DotNetSetup
 
                 if (file.ShowDialog() == DialogResult.OK)
                 {
-                    txtfilepath.Text = file.FileName.ToString();
+                    txtfilepath.Text = file.FileName;
                 }
             }
         }
@@ -88,7 +86,7 @@ namespace DotNetSetup
             {
                 if (path.ShowDialog() == DialogResult.OK)
                 {
-                    txtdirpath.Text = path.SelectedPath.ToString();
+                    txtdirpath.Text = path.SelectedPath;
                 }
             }
         }
